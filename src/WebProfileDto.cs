@@ -9,20 +9,20 @@ namespace DwellingDistribution.Sdk.Models
     using Microsoft.Rest;
     using Newtonsoft.Json;
 
-    public partial class WebProfile
+    public partial class WebProfileDto
     {
         /// <summary>
-        /// Initializes a new instance of the WebProfile class.
+        /// Initializes a new instance of the WebProfileDto class.
         /// </summary>
-        public WebProfile()
+        public WebProfileDto()
         {
           CustomInit();
         }
 
         /// <summary>
-        /// Initializes a new instance of the WebProfile class.
+        /// Initializes a new instance of the WebProfileDto class.
         /// </summary>
-        public WebProfile(WebPerson mainPerson = default(WebPerson), bool? hasSecondaryPerson = default(bool?), WebPerson secondaryPerson = default(WebPerson))
+        public WebProfileDto(WebPersonDto mainPerson = default(WebPersonDto), bool? hasSecondaryPerson = default(bool?), WebPersonDto secondaryPerson = default(WebPersonDto))
         {
             MainPerson = mainPerson;
             HasSecondaryPerson = hasSecondaryPerson;
@@ -36,13 +36,13 @@ namespace DwellingDistribution.Sdk.Models
         partial void CustomInit();
 
         [JsonProperty(PropertyName = "MainPerson")]
-        public WebPerson MainPerson { get; set; }
+        public WebPersonDto MainPerson { get; set; }
 
         [JsonProperty(PropertyName = "HasSecondaryPerson")]
         public bool? HasSecondaryPerson { get; set; }
 
         [JsonProperty(PropertyName = "SecondaryPerson")]
-        public WebPerson SecondaryPerson { get; set; }
+        public WebPersonDto SecondaryPerson { get; set; }
 
     }
 }

@@ -10,20 +10,20 @@ namespace DwellingDistribution.Sdk.Models
     using Newtonsoft.Json;
     using System;
 
-    public partial class WebPerson
+    public partial class WebPersonDto
     {
         /// <summary>
-        /// Initializes a new instance of the WebPerson class.
+        /// Initializes a new instance of the WebPersonDto class.
         /// </summary>
-        public WebPerson()
+        public WebPersonDto()
         {
           CustomInit();
         }
 
         /// <summary>
-        /// Initializes a new instance of the WebPerson class.
+        /// Initializes a new instance of the WebPersonDto class.
         /// </summary>
-        public WebPerson(string id = default(string), string correspondenceEmail = default(string), string firstName = default(string), string middleName = default(string), string lastName = default(string), string initials = default(string), string phoneNumber = default(string), int? gender = default(int?), System.DateTime? dayOfBirth = default(System.DateTime?), string street = default(string), int? houseNumber = default(int?), string houseNumberAddition = default(string), string city = default(string), string postalCode = default(string), string signInEmail = default(string), string country = default(string))
+        public WebPersonDto(string id = default(string), string correspondenceEmail = default(string), string firstName = default(string), string middleName = default(string), string lastName = default(string), string initials = default(string), string phoneNumber = default(string), int? gender = default(int?), System.DateTime? dayOfBirth = default(System.DateTime?), string street = default(string), int? houseNumber = default(int?), string houseNumberAddition = default(string), string city = default(string), string postalCode = default(string), string signInEmail = default(string), string country = default(string))
         {
             Id = id;
             CorrespondenceEmail = correspondenceEmail;
