@@ -1,0 +1,54 @@
+namespace DwellingDistribution.Sdk
+{
+    using Microsoft.Rest;
+    using Models;
+    using System.Collections.Generic;
+    using System.Threading;
+    using System.Threading.Tasks;
+
+    /// <summary>
+    /// GetOfferedParticipations operations.
+    /// </summary>
+    public partial interface IGetOfferedParticipations
+    {
+        /// <summary>
+        /// Sends GET api/GetOfferedParticipations.
+        /// </summary>
+        Task<HttpOperationResponse<IList<ParticipationDto>>> GetWithHttpMessagesAsync(string personId, Dictionary<string, List<string>> customHeaders = null, CancellationToken cancellationToken = default(CancellationToken));
+    }
+
+    /// <summary>
+    /// GetOfferedParticipations operations.
+    /// </summary>
+    public partial class GetOfferedParticipations : IServiceOperations<DwellingDistributionApi>, IGetOfferedParticipations
+    {
+        /// <summary>
+        /// Initializes a new instance of the GetOfferedParticipations class.
+        /// </summary>
+        public GetOfferedParticipations(DwellingDistributionApi client)
+        {
+            if (client == null)
+            {
+                throw new System.ArgumentNullException("client");
+            }
+            Client = client;
+        }
+
+        /// <summary>
+        /// Gets a reference to the DwellingDistributionApi
+        /// </summary>
+        public DwellingDistributionApi Client { get; private set; }
+
+        /// <summary>
+        /// Sends GET api/GetOfferedParticipations.
+        /// </summary>
+        public async Task<HttpOperationResponse<IList<ParticipationDto>>> GetWithHttpMessagesAsync(string personId, Dictionary<string, List<string>> customHeaders = null, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            if (personId == null)
+            {
+                throw new ValidationException(ValidationRules.CannotBeNull, "personId");
+            }
+            return await Client.SendAsync<IList<ParticipationDto>>("GET", "api/GetOfferedParticipations", new Dictionary<string, object> { { "personId", personId } }, null, customHeaders, cancellationToken).ConfigureAwait(false);
+        }
+    }
+}
