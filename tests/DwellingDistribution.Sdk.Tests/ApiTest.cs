@@ -16,6 +16,7 @@ namespace DwellingDistribution.Sdk.Tests
     {
         protected readonly WireMockServer Server = WireMockServer.Start(new WireMockServerSettings { Urls = new[] { "http://127.0.0.1:0" } });
         protected readonly DwellingDistributionApi Client;
+        protected static readonly Guid Id = new Guid("0b8f5a4e-1c2d-4e5f-8a9b-0c1d2e3f4a5b");
 
         protected ApiTest()
         {

@@ -12,8 +12,6 @@ namespace DwellingDistribution.Sdk.Tests
     /// </summary>
     public class JobTests : ApiTest
     {
-        private static readonly Guid Id = new Guid("0b8f5a4e-1c2d-4e5f-8a9b-0c1d2e3f4a5b");
-
         [Fact]
         public async Task Login()
         {

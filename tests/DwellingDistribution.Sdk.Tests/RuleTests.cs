@@ -19,8 +19,6 @@ namespace DwellingDistribution.Sdk.Tests
     /// </summary>
     public class RuleTests : ApiTest
     {
-        private static readonly Guid Id = Guid.NewGuid();
-
         [Fact]
         public async Task AStatusOtherThan200Or204ThrowsWithTheStatusAndTheContent()
         {
